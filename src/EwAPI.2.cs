@@ -204,6 +204,11 @@ namespace EwAPI
 		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(9)]
 		virtual public extern bool isKeepManagerDlgOpenEnabled(out EwErrorCode errorCode);
+		public virtual extern event _IEwManagerDialogXEvents_onOpenManagerDialogEventHandler onOpenManagerDialog;
+		public virtual extern event _IEwManagerDialogXEvents_onSelectChangedManagerDialogEventHandler onSelectChangedManagerDialog;
+		public virtual extern event _IEwManagerDialogXEvents_onCloseManagerDialogEventHandler onCloseManagerDialog;
+		public virtual extern event _IEwManagerDialogXEvents_onGetDispInfoManagerListEventHandler onGetDispInfoManagerList;
+		public virtual extern event _IEwManagerDialogXEvents_onGetDispIconOverlayManagerListEventHandler onGetDispIconOverlayManagerList;
 	}
 
 	#region Imports from guid EWDIALOG_NOTIFICATION_TYPEDEFS

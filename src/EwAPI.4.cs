@@ -338,5 +338,10 @@ namespace EwAPI
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(75)]
         public virtual extern EwProjectType getProjectType(out EwErrorCode pErrorCode);
+        public virtual extern event _IEwProjectXEvents_onCloseConnectionNotifyEventHandler onCloseConnectionNotify;
+        public virtual extern event _IEwProjectXEvents_onLostConnectionNotifyEventHandler onLostConnectionNotify;
+        public virtual extern event _IEwProjectXEvents_onProjectObjectAddEventHandler onProjectObjectAdd;
+        public virtual extern event _IEwProjectXEvents_onProjectObjectUpdateEventHandler onProjectObjectUpdate;
+        public virtual extern event _IEwProjectXEvents_onProjectObjectDeleteEventHandler onProjectObjectDelete;
     }
 }

@@ -80,6 +80,12 @@ namespace EwAPI
         EwErrorCode setClassificationID([In] int lClassificationID);
     }
 
+    [Guid("1EB3362A-D37A-4E2A-8ED6-D6BB4FCC0CA3")]
+    [ComImport]
+    [CoClass(typeof(EwProjectManufacturerPartXClass))]
+    public interface EwProjectManufacturerPartX : IEwProjectManufacturerPartX {
+    }
+
     [TypeLibType((TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)), Guid("33FE2367-ED47-4BD2-9469-787A0AEFB1FF"), ComImport]
     public interface IEwProjectNumberMarksX {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -96,6 +102,10 @@ namespace EwAPI
         EwErrorCode process([In] EwNumberMarkAction eNumberAction);
     }
 
+    [Guid("33FE2367-ED47-4BD2-9469-787A0AEFB1FF"), ComImport, CoClass(typeof(EwProjectNumberMarksXClass))]
+    public interface EwProjectNumberMarksX : IEwProjectNumberMarksX {
+    }
+
     [ComImport, TypeLibType((TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)), Guid("B1162E20-26CD-11E5-B345-FEFF819CDC9F")]
     public interface IEwProjectManufacturerPartManagerX {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -108,6 +118,10 @@ namespace EwAPI
         object getEwProjectManufacturerPartArray(out EwErrorCode errorCode);
     }
 
+    [ComImport, Guid("B1162E20-26CD-11E5-B345-FEFF819CDC9F"), CoClass(typeof(EwProjectManufacturerPartManagerXClass))]
+    public interface EwProjectManufacturerPartManagerX : IEwProjectManufacturerPartManagerX {
+    }
+
     [Guid("CE2D9B08-6AEB-494C-BE28-6672CC3E4821"), TypeLibType((TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)), ComImport]
     public interface IEwProjectManufacturerPartTerminalX {
         [DispId(1), TypeLibFunc((TypeLibFuncFlags.FHidden)), MethodImpl(MethodImplOptions.InternalCall)]
@@ -116,12 +130,20 @@ namespace EwAPI
         object getProperty([In, MarshalAs(UnmanagedType.BStr)] string strPropName, out EwErrorCode errorCode);
     }
 
+    [Guid("CE2D9B08-6AEB-494C-BE28-6672CC3E4821"), ComImport, CoClass(typeof(EwProjectManufacturerPartTerminalXClass))]
+    public interface EwProjectManufacturerPartTerminalX : IEwProjectManufacturerPartTerminalX {
+    }
+
     [Guid("70792A44-0983-467D-9D9D-76465608CAAD"), TypeLibType((TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)), ComImport]
     public interface IEwProjectManufacturerPartCircuitX {
         [TypeLibFunc((TypeLibFuncFlags.FHidden)), DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
         EwErrorCode setProperty([In, MarshalAs(UnmanagedType.BStr)] string strPropName, [In, MarshalAs(UnmanagedType.Struct)] object vPropVal);
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((TypeLibFuncFlags.FHidden))]
         object getProperty([In, MarshalAs(UnmanagedType.BStr)] string strPropName, out EwErrorCode errorCode);
+    }
+
+    [Guid("70792A44-0983-467D-9D9D-76465608CAAD"), ComImport, CoClass(typeof(EwProjectManufacturerPartCircuitXClass))]
+    public interface EwProjectManufacturerPartCircuitX : IEwProjectManufacturerPartCircuitX {
     }
 
     [TypeLibType((TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)), Guid("9A02A344-94BB-4F95-A133-45E09A42D6C5"), ComImport]
@@ -144,6 +166,10 @@ namespace EwAPI
         bool getGenerateAutomatedDrawings(out EwErrorCode errorCode);
         [DispId(9), MethodImpl(MethodImplOptions.InternalCall)]
         EwErrorCode setGenerateAutomatedDrawings([In] bool bGenerateAutomatedDrawings);
+    }
+
+    [Guid("9A02A344-94BB-4F95-A133-45E09A42D6C5"), ComImport, CoClass(typeof(EwProjectManagerXClass))]
+    public interface EwProjectManagerX : IEwProjectManagerX {
     }
 
     [TypeLibType((TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)), Guid("91474E70-76FC-4816-8405-8AFF3975C0C6"), ComImport]
@@ -170,5 +196,9 @@ namespace EwAPI
         EwErrorCode setIncrement([In] EwSelectionType eSelection, [In] int iIncrement);
         [DispId(100), MethodImpl(MethodImplOptions.InternalCall)]
         EwErrorCode process([In] EwNumberMarkAction eNumberAction);
+    }
+
+    [Guid("91474E70-76FC-4816-8405-8AFF3975C0C6"), ComImport, CoClass(typeof(EwProjectNumberDocumentsXClass))]
+    public interface EwProjectNumberDocumentsX : IEwProjectNumberDocumentsX {
     }
 }

@@ -184,6 +184,14 @@ namespace EwAPI
 
         [DispId(26)]
         public virtual extern EwErrorCode attachSelectedPane([In]EwDockingPaneStandard eDockingPaneStandard);
+        public virtual extern event _IEwDockingPaneXEvents_onShowWindowEventHandler onShowWindow;
+        public virtual extern event _IEwDockingPaneXEvents_onRClickEventHandler onRClick;
+        public virtual extern event _IEwDockingPaneXEvents_onClosePaneEventHandler onClosePane;
+        public virtual extern event _IEwDockingPaneXEvents_onActionEventHandler onAction;
+        public virtual extern event _IEwDockingPaneXEvents_onContextMenuEventHandler onContextMenu;
+        public virtual extern event _IEwDockingPaneXEvents_onOpenPaneByTypeEventHandler onOpenPaneByType;
+        public virtual extern event _IEwDockingPaneXEvents_onClosePaneByTypeEventHandler onClosePaneByType;
+        public virtual extern event _IEwDockingPaneXEvents_onGetDispIconOverlayPaneEventHandler onGetDispIconOverlayPane;
     }
 
     [ComImport]

@@ -31,4 +31,11 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.BStr)]
         string getOutputFolderPath(out EwErrorCode errorCode);
     }
+
+    [ComImport]
+    [Guid("415A3B4B-F774-41DD-8495-83BE794AB6A7")]
+    [CoClass(typeof(EwProjectExportPDMXClass))]
+    public interface EwProjectExportPDMX : IEwProjectExportPDMX
+    {
+    }
 }

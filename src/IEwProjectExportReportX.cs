@@ -119,4 +119,11 @@ namespace EwAPI
         [DispId(27)]
         EwErrorCode setEwProjectDataExportType([In] EwProjectDataExportType eProjectDataExportType);
     }
+
+    [ComImport]
+    [Guid("877D3846-16D9-4730-9FFB-1A396B873DE1")]
+    [CoClass(typeof(EwProjectExportReportXClass))]
+    public interface EwProjectExportReportX : IEwProjectExportReportX
+    {
+    }
 }

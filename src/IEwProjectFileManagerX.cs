@@ -39,4 +39,11 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.Interface)]
         EwProjectFileX newProjectFile(out EwErrorCode errorCode);
     }
+
+    [ComImport]
+    [Guid("BEBE7B8F-F07A-4F7B-B931-B206E6587E76")]
+    [CoClass(typeof(EwProjectFileManagerXClass))]
+    public interface EwProjectFileManagerX : IEwProjectFileManagerX
+    {
+    }
 }

@@ -182,4 +182,11 @@ namespace EwAPI
         [DispId(119)]
         bool isLockedByAnother(out EwErrorCode errorCode);
     }
+
+    [ComImport]
+    [Guid("4AC92B54-1043-11E5-9493-1697F925EC7B")]
+    [CoClass(typeof(EwProjectFileXClass))]
+    public interface EwProjectFileX : IEwProjectFileX
+    {
+    }
 }

@@ -29,4 +29,11 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.Interface)]
         EwProjectFolderX newEwProjectFolder(out EwErrorCode errorCode);
     }
+
+    [ComImport]
+    [Guid("85158F93-1205-4614-ABC3-F3F19F9EDCDD")]
+    [CoClass(typeof(EwProjectFolderManagerXClass))]
+    public interface EwProjectFolderManagerX : IEwProjectFolderManagerX
+    {
+    }
 }

@@ -270,6 +270,12 @@ namespace EwAPI {
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         EwErrorCode setEwSoftType([System.Runtime.InteropServices.In()] EwSoftType kEwSoftType);
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0F5E85DA-88EF-4A63-83AF-6B11A048CD79")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwAPIXClass))]
+    public interface EwAPIX : IEwAPIX {
+    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("2381BCF3-B55A-4F00-A22C-0D41B74A8916")]
@@ -347,6 +353,12 @@ namespace EwAPI {
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         bool disconnectFromEwApi();
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("899CE40B-CBBC-4018-A65C-D20836ECD11C")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwAddInClass))]
+    public interface EwAddIn : IEwAddIn {
+    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7D65CD4F-DBB9-4C7F-A36D-C493FCBCEA0B")]
@@ -375,5 +387,11 @@ namespace EwAPI {
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         EwErrorCode updateUserName();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("7D65CD4F-DBB9-4C7F-A36D-C493FCBCEA0B")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwApplicationSettingsXClass))]
+    public interface EwApplicationSettingsX : IEwApplicationSettingsX {
     }
 }

@@ -127,6 +127,11 @@ namespace EwAPI {
         EwErrorCode setComponentType([In()] EwClassComponentType EwClassComponentType);
     }
 
+    [Guid("DAE1E577-A5CE-4E4C-9515-58C4CB548CFB")]
+    [ComImport()]
+    public interface EwClassX : IEwClassX {
+    }
+
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("7E6882FA-9A8C-46A1-AB4E-BAF9484EE7FB")]
     [ComImport()]
@@ -160,6 +165,11 @@ namespace EwAPI {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
         int getEwClassCount([Out()] out EwErrorCode errorCode);
+    }
+
+    [Guid("7E6882FA-9A8C-46A1-AB4E-BAF9484EE7FB")]
+    [ComImport()]
+    public interface EwClassificationManagerX : IEwClassificationManagerX {
     }
 
     [Guid("BA2E432E-1AFA-4401-A0BE-4E488D1F8C7E")]
@@ -246,6 +256,11 @@ namespace EwAPI {
         [DispId(18)]
         EwErrorCode insert();
     }
+
+    [Guid("BA2E432E-1AFA-4401-A0BE-4E488D1F8C7E")]
+    [ComImport()]
+    public interface EwClassificationX : IEwClassificationX {
+    }
     
     [Guid("6F9CAAB0-F7B9-4E62-BC62-AA5D70E5248E")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -264,6 +279,11 @@ namespace EwAPI {
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object getParameterList([Out()] out EwErrorCode errorCode);
+    }
+
+    [Guid("6F9CAAB0-F7B9-4E62-BC62-AA5D70E5248E")]
+    [ComImport()]
+    public interface EwCommandManagerX : IEwCommandManagerX {
     }
     
     [Guid("8BD2B37C-3C68-4546-BA43-5EC0CA5F4DD1")]
@@ -289,6 +309,16 @@ namespace EwAPI {
         [DispId(4)]
         EwErrorCode execute([In()] [MarshalAs(UnmanagedType.Interface)] EwCommandContextX iCommandContextX);
     }
+
+    [Guid("8BD2B37C-3C68-4546-BA43-5EC0CA5F4DD1")]
+    [ComImport()]
+    public interface EwCommandX : IEwCommandX {
+    }
+
+    [Guid("2CAF9EFF-AEA1-4F59-B161-DB4C74F2011A")]
+    [ComImport()]
+    public interface EwCommandContextX {
+    }
     
     [Guid("5C625F66-F2A2-493A-A4A1-D4FC0ED1A83A")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -311,6 +341,11 @@ namespace EwAPI {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
         void set3DID([In()] [MarshalAs(UnmanagedType.BStr)] string strName);
+    }
+
+    [Guid("5C625F66-F2A2-493A-A4A1-D4FC0ED1A83A")]
+    [ComImport()]
+    public interface EwDialogAlignPartsParametersSelectorX : IEwDialogAlignPartsParametersSelectorX {
     }
     
     [Guid("E74A2E22-97D2-4A9B-9C59-332E7A29278D")]
@@ -342,6 +377,11 @@ namespace EwAPI {
         [DispId(6)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EwProjectLocationX show([Out()] out EwErrorCode errorCode);
+    }
+
+    [Guid("E74A2E22-97D2-4A9B-9C59-332E7A29278D")]
+    [ComImport()]
+    public interface EwDialogLocationSelectorX : IEwDialogLocationSelectorX {
     }
     
     [Guid("7CF315D5-B575-409D-9057-6DA23CB170CF")]
@@ -382,6 +422,12 @@ namespace EwAPI {
         bool show([Out()] [MarshalAs(UnmanagedType.Struct)] out object vMacroIdArray, [Out()] out EwErrorCode errorCode);
     }
 
+    [Guid("7CF315D5-B575-409D-9057-6DA23CB170CF")]
+    [ComImport()]
+    [CoClass(typeof(EwDialogMacroSelectorXClass))]
+    public interface EwDialogMacroSelectorX : IEwDialogMacroSelectorX {
+    }
+
     [Guid("3E730B19-746D-4F31-866E-F0DA4F7AA15F")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
@@ -398,5 +444,11 @@ namespace EwAPI {
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object show([Out()] out EwErrorCode errorCode);
+    }
+
+    [Guid("3E730B19-746D-4F31-866E-F0DA4F7AA15F")]
+    [ComImport()]
+    [CoClass(typeof(EwDialogManufacturerPartOrderingXClass))]
+    public interface EwDialogManufacturerPartOrderingX : IEwDialogManufacturerPartOrderingX {
     }
 }

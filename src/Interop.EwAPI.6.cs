@@ -23,6 +23,13 @@ namespace EwAPI
     }
 
     [ComImport]
+    [Guid("54106D74-D582-4AE0-8BAD-291F79FFBB67")]
+    [CoClass(typeof(EwDialogManufacturerPartSelectorXClass))]
+    public interface EwDialogManufacturerPartSelectorX : IEwDialogManufacturerPartSelectorX
+    {
+    }
+
+    [ComImport]
     [Guid("5D98A0F2-C36E-4CB0-B26C-A3F0CC2FCA89")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IEwDialogProgressX
@@ -90,6 +97,13 @@ namespace EwAPI
     }
 
     [ComImport]
+    [Guid("5D98A0F2-C36E-4CB0-B26C-A3F0CC2FCA89")]
+    [CoClass(typeof(EwDialogProgressXClass))]
+    public interface EwDialogProgressX : IEwDialogProgressX
+    {
+    }
+
+    [ComImport]
     [Guid("105F0B35-F9CE-4B66-9F46-B74AE80DEC02")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IEwDialogProjectManagerX
@@ -107,6 +121,13 @@ namespace EwAPI
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object getSelectedProjectID(out EwErrorCode errorCode);
+    }
+
+    [ComImport]
+    [Guid("105F0B35-F9CE-4B66-9F46-B74AE80DEC02")]
+    [CoClass(typeof(EwDialogProjectManagerXClass))]
+    public interface EwDialogProjectManagerX : IEwDialogProjectManagerX
+    {
     }
 
     [ComImport]
@@ -132,6 +153,13 @@ namespace EwAPI
     }
 
     [ComImport]
+    [Guid("CD369693-D8A4-44D7-9345-F2DA9DC9038A")]
+    [CoClass(typeof(EwDialogResumeXClass))]
+    public interface EwDialogResumeX : IEwDialogResumeX
+    {
+    }
+
+    [ComImport]
     [Guid("AFF14714-3DF5-47B2-B100-E8F7C9FF77D5")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IEwDialogSummaryX
@@ -147,6 +175,13 @@ namespace EwAPI
 
         [DispId(4)]
         void removeItem([In] int lIndex);
+    }
+
+    [ComImport]
+    [Guid("AFF14714-3DF5-47B2-B100-E8F7C9FF77D5")]
+    [CoClass(typeof(EwDialogSummaryXClass))]
+    public interface EwDialogSummaryX : IEwDialogSummaryX
+    {
     }
 
     [ComImport]
@@ -177,6 +212,13 @@ namespace EwAPI
     }
 
     [ComImport]
+    [Guid("FDA5FD96-5436-4185-B3D2-1F7087F6E9D0")]
+    [CoClass(typeof(EwDialogTaskXClass))]
+    public interface EwDialogTaskX : IEwDialogTaskX
+    {
+    }
+
+    [ComImport]
     [Guid("FB254DF5-CBCA-4FF9-B62E-D07E250BE4D7")]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IEwDialogUnarchiveEnvironnementX
@@ -186,6 +228,13 @@ namespace EwAPI
 
         [DispId(2)]
         EwErrorCode show();
+    }
+
+    [ComImport]
+    [Guid("FB254DF5-CBCA-4FF9-B62E-D07E250BE4D7")]
+    [CoClass(typeof(EwDialogUnarchiveEnvironnementXClass))]
+    public interface EwDialogUnarchiveEnvironnementX : IEwDialogUnarchiveEnvironnementX
+    {
     }
 
     [ComImport]
@@ -222,6 +271,13 @@ namespace EwAPI
         [DispId(8)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EwDockingPaneX getPaneByType([In] EwPaneType eEwPaneType, out EwErrorCode errorCode);
+    }
+
+    [ComImport]
+    [Guid("60E38A1A-11CE-4515-98EC-F8E53BA3C787")]
+    [CoClass(typeof(EwDockingPaneManagerXClass))]
+    public interface EwDockingPaneManagerX : IEwDockingPaneManagerX
+    {
     }
 
     [ComImport]
@@ -313,6 +369,13 @@ namespace EwAPI
     }
 
     [ComImport]
+    [Guid("50E4BF1D-D238-4BBF-954F-E885F6F23B89")]
+    [CoClass(typeof(EwDockingPaneXClass))]
+    public interface EwDockingPaneX : IEwDockingPaneX
+    {
+    }
+
+    [ComImport]
     [Guid("F5EAF237-FBF6-4721-895B-DDF04D6DE73C")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IEwDocumentManagerX
@@ -328,5 +391,12 @@ namespace EwAPI
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EwDocumentX openEwDocumentFromFilePath([MarshalAs(UnmanagedType.BStr), In] string strFilePath, out EwErrorCode pErrorCode);
+    }
+
+    [ComImport]
+    [Guid("F5EAF237-FBF6-4721-895B-DDF04D6DE73C")]
+    [CoClass(typeof(EwDocumentManagerXClass))]
+    public interface EwDocumentManagerX : IEwDocumentManagerX
+    {
     }
 }

@@ -58,6 +58,11 @@ namespace EwAPI
 		object getEwProjectConfigValue([In] EwProjectConfigValue eProjectConfigurationValues, out EwErrorCode errorCode);
 	}
 
+	[ComImport, Guid("4227D81E-E027-43CF-89C4-D877A885BBB1"), CoClass(typeof(EwProjectConfigurationXClass))]
+	public interface EwProjectConfigurationX : IEwProjectConfigurationX
+	{
+	}
+
 	[ComImport, Guid("D8EB2100-23BA-11E5-B696-FEFF819CDC9F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
 	public interface IEwProjectEntity3DManagerX
 	{
@@ -89,6 +94,11 @@ namespace EwAPI
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object getChildrenEwProjectEntity3DArray([In, MarshalAs(UnmanagedType.BStr)] string str3DID, [In] int lFileID, out EwErrorCode errorCode);
+	}
+
+	[ComImport, Guid("D8EB2100-23BA-11E5-B696-FEFF819CDC9F"), CoClass(typeof(EwProjectEntity3DManagerXClass))]
+	public interface EwProjectEntity3DManagerX : IEwProjectEntity3DManagerX
+	{
 	}
 
 	[ComImport, Guid("6C084EA8-1FCF-11E5-B5F7-727283247C7F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
@@ -163,6 +173,11 @@ namespace EwAPI
 		int isSuppressed();
 	}
 
+	[ComImport, Guid("6C084EA8-1FCF-11E5-B5F7-727283247C7F"), CoClass(typeof(EwProjectEntity3DXClass))]
+	public interface EwProjectEntity3DX : IEwProjectEntity3DX
+	{
+	}
+
 	[ComImport, Guid("3EFE1EF7-FC16-45E1-817B-B13428FBA5BA"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	public interface IEwProjectExcelAutomationX
 	{
@@ -200,6 +215,11 @@ namespace EwAPI
 		[DispId(8)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		EwErrorCode doExcelAutomation();
+	}
+
+	[ComImport, Guid("3EFE1EF7-FC16-45E1-817B-B13428FBA5BA"), CoClass(typeof(EwProjectExcelAutomationXClass))]
+	public interface EwProjectExcelAutomationX : IEwProjectExcelAutomationX
+	{
 	}
 
 	[ComImport, Guid("910619A2-421C-4F95-A196-F8685C628BD9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -243,6 +263,11 @@ namespace EwAPI
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string getExportDirectory(out EwErrorCode errorCode);
+	}
+
+	[ComImport, Guid("910619A2-421C-4F95-A196-F8685C628BD9"), CoClass(typeof(EwProjectExportDWGFilesXClass))]
+	public interface EwProjectExportDWGFilesX : IEwProjectExportDWGFilesX
+	{
 	}
 
 	[ComImport, Guid("36BA15FB-8D9F-4A70-9D22-C7274B2EF60F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -381,5 +406,10 @@ namespace EwAPI
 		[DispId(33)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		EwErrorCode setEwPlotArea([In] EwPlotArea ePlotArea);
+	}
+
+	[ComImport, Guid("36BA15FB-8D9F-4A70-9D22-C7274B2EF60F"), CoClass(typeof(EwProjectExportPDFXClass))]
+	public interface EwProjectExportPDFX : IEwProjectExportPDFX
+	{
 	}
 }

@@ -96,6 +96,14 @@ namespace EwAPI
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		bool isTagUnique(out EwErrorCode errorCode);
 	}
+
+	[ComImport]
+	[Guid("9D8ACD2A-AA11-4921-AE3C-1F35EF38DA2E")]
+	[CoClass(typeof(EwProjectTagObjectXClass))]
+	public interface EwProjectTagObjectX : IEwProjectTagObjectX
+	{
+	}
+
 	[ComImport]
 	[Guid("5A6E7500-8AD2-45D5-BD2B-26EC4D48D83A")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -113,6 +121,14 @@ namespace EwAPI
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		EwErrorCode process([In] EwProjectDataActionType eDataProjectActionType);
 	}
+
+	[ComImport]
+	[Guid("5A6E7500-8AD2-45D5-BD2B-26EC4D48D83A")]
+	[CoClass(typeof(EwProjectUpdateReplaceDataXClass))]
+	public interface EwProjectUpdateReplaceDataX : IEwProjectUpdateReplaceDataX
+	{
+	}
+
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("FC6A488D-6EA7-4800-9035-2F7F4FEA6E61")]
@@ -133,6 +149,14 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall)]
         EwProjectWireX newEwProjectWire(out EwErrorCode errorCode);
     }
+
+    [ComImport]
+    [Guid("FC6A488D-6EA7-4800-9035-2F7F4FEA6E61")]
+    [CoClass(typeof(EwProjectWireManagerXClass))]
+    public interface EwProjectWireManagerX : IEwProjectWireManagerX
+    {
+    }
+
 	[ComImport]
 	[Guid("61F18DA4-03BD-11E5-8418-1697F925EC7B")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -274,5 +298,11 @@ namespace EwAPI
 		[DispId(113)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		string getSignal(out EwErrorCode errorCode);
+	}
+
+	[ComImport]
+	[Guid("61F18DA4-03BD-11E5-8418-1697F925EC7B")]
+	public interface EwProjectWireX : IEwProjectWireX
+	{
 	}
 }

@@ -32,6 +32,13 @@ namespace EwAPI
                                        string strKey, [In()] EwSoftType eSoftType, out EwErrorCode errorCode);
     }
 
+    [System.Runtime.InteropServices.GuidAttribute("DE35BA2A-0566-40D3-AF1D-AD79D1133B09")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwInteropFactoryXClass))]
+    public interface EwInteropFactoryX : IEwInteropFactoryX
+    {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("7817B1F0-12A0-4539-AB67-DD43A2F290D3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
@@ -57,6 +64,13 @@ namespace EwAPI
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         EwLibraryX findEwLibraryById([In()] int lID, out EwErrorCode errorCode);
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("7817B1F0-12A0-4539-AB67-DD43A2F290D3")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwLibraryManagerXClass))]
+    public interface EwLibraryManagerX : IEwLibraryManagerX
+    {
     }
     
     [System.Runtime.InteropServices.GuidAttribute("FB1C5D7A-5B0C-44F6-A8E7-271EBFC18627")]
@@ -167,6 +181,13 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall)]
         string getCreatedBy(out EwErrorCode eErrorCode);
     }
+
+    [System.Runtime.InteropServices.GuidAttribute("FB1C5D7A-5B0C-44F6-A8E7-271EBFC18627")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwLibraryXClass))]
+    public interface EwLibraryX : IEwLibraryX
+    {
+    }
     
     [System.Runtime.InteropServices.GuidAttribute("6E97D83D-EF9D-4871-A0C5-314C705E6A64")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -187,6 +208,13 @@ namespace EwAPI
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         EwErrorCode unLock();
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("6E97D83D-EF9D-4871-A0C5-314C705E6A64")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwLockStringXClass))]
+    public interface EwLockStringX : IEwLockStringX
+    {
     }
 
     [System.Runtime.InteropServices.GuidAttribute("53485F5D-0404-47D0-800C-30D8BDE102BD")]
@@ -236,6 +264,13 @@ namespace EwAPI
         [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool isKeepManagerDlgOpenEnabled(out EwErrorCode errorCode);
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("53485F5D-0404-47D0-800C-30D8BDE102BD")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwManagerDialogXClass))]
+    public interface EwManagerDialogX : IEwManagerDialogX
+    {
     }
         
     [System.Runtime.InteropServices.GuidAttribute("3AA64D24-E0F0-43D4-AC82-B4D5E804ADAB")]
@@ -348,6 +383,13 @@ namespace EwAPI
                         string strType);
     }
 
+    [System.Runtime.InteropServices.GuidAttribute("3AA64D24-E0F0-43D4-AC82-B4D5E804ADAB")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwManufacturerPartCircuitXClass))]
+    public interface EwManufacturerPartCircuitX : IEwManufacturerPartCircuitX
+    {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("6E5D09C5-185B-47D3-9283-FE794A75F5F7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
@@ -359,6 +401,13 @@ namespace EwAPI
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         object getManufacturerPartArray(out EwErrorCode errorCode);
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("6E5D09C5-185B-47D3-9283-FE794A75F5F7")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwManufacturerPartFiltersXClass))]
+    public interface EwManufacturerPartFiltersX : IEwManufacturerPartFiltersX
+    {
     }
 
     [System.Runtime.InteropServices.GuidAttribute("A35D4915-A636-405E-BEAD-FB0A5954DCCF")]
@@ -393,5 +442,12 @@ namespace EwAPI
         EwManufacturerPartX findByManufacturerAndReference([In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] 
                             string strManufacturer, [In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string
                             strReference, out EwErrorCode errorCode);
+    }
+
+    [System.Runtime.InteropServices.GuidAttribute("A35D4915-A636-405E-BEAD-FB0A5954DCCF")]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwManufacturerPartManagerXClass))]
+    public interface EwManufacturerPartManagerX : IEwManufacturerPartManagerX
+    {
     }
 }

@@ -266,6 +266,12 @@ namespace EwAPI
 		[DispId(62)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string getLogFilePath(out EwErrorCode errorCode);
+		public virtual extern event _IEwEnvironmentXEvents_onOpenConnectionNotifyEventHandler onOpenConnectionNotify;
+		public virtual extern event _IEwEnvironmentXEvents_onCloseConnectionNotifyEventHandler onCloseConnectionNotify;
+		public virtual extern event _IEwEnvironmentXEvents_onLostConnectionNotifyEventHandler onLostConnectionNotify;
+		public virtual extern event _IEwEnvironmentXEvents_onEnvironmentObjectAddEventHandler onEnvironmentObjectAdd;
+		public virtual extern event _IEwEnvironmentXEvents_onEnvironmentObjectUpdateEventHandler onEnvironmentObjectUpdate;
+		public virtual extern event _IEwEnvironmentXEvents_onEnvironmentObjectDeleteEventHandler onEnvironmentObjectDelete;
 	}
 
 	[Guid("D6BF36DD-8502-48A4-83BA-F29941493E2E")]

@@ -146,4 +146,9 @@ namespace EwAPI
         [DispId(16)]
         EwErrorCode setItemData([In] int iIndex, [In] UInt64 pItemData);
     }
+
+    [ComImport, Guid("FEF554E8-F0B8-4397-850B-A6F63A921B0A"), CoClass(typeof(EwRibbonComboBoxControlXClass))]
+    public interface EwRibbonComboBoxControlX : IEwRibbonComboBoxControlX
+    {
+    }
 }

@@ -227,4 +227,9 @@ namespace EwAPI
         int getIndex(out EwErrorCode errorCode);
 
     }
+
+    [ComImport, Guid("30E4BDC2-FF3F-490A-BF15-52332FA7CFEF"), CoClass(typeof(EwRibbonControlXClass))]
+    public interface EwRibbonControlX : IEwRibbonControlX
+    {
+    }
 }

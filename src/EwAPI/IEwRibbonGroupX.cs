@@ -152,4 +152,9 @@ namespace EwAPI
         EwErrorCode setControlsCentering([In] bool bControlsCentering);
 
     }
+
+    [ComImport, Guid("779E10A8-9370-4F87-9EE7-FD051EF33DA7"), CoClass(typeof(EwRibbonGroupXClass))]
+    public interface EwRibbonGroupX : IEwRibbonGroupX
+    {
+    }
 }

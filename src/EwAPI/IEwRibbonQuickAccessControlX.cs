@@ -123,4 +123,9 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.Interface)]
         EwRibbonComboBoxControlX addComboBoxControl(out EwErrorCode pErrorCode);
     }
+
+    [ComImport, Guid("DA667CD1-2B49-4144-84B4-99C27502EE1A"), CoClass(typeof(EwRibbonQuickAccessControlXClass))]
+    public interface EwRibbonQuickAccessControlX : IEwRibbonQuickAccessControlX
+    {
+    }
 }

@@ -137,4 +137,9 @@ namespace EwAPI
         [DispId(15)]
         int getIndex(out EwErrorCode errorCode);
     }
+
+    [ComImport, Guid("16767327-DD46-4EA7-AD9A-0844E008A4B2"), CoClass(typeof(EwRibbonTabXClass))]
+    public interface EwRibbonTabX : IEwRibbonTabX
+    {
+    }
 }

@@ -48,6 +48,13 @@ namespace EwAPI
 	}
 
 	[ComImport]
+	[Guid("A166A78B-30A4-4A18-92F3-5F0B26C6B03E")]
+	[CoClass(typeof(EwProjectNumberWiresXClass))]
+	public interface EwProjectNumberWiresX : IEwProjectNumberWiresX
+	{
+	}
+
+	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("B62B5A84-7357-4A80-8E27-CF0A5332F734")]
 	public interface IEwProjectOptimizeWireOrderX
@@ -104,6 +111,13 @@ namespace EwAPI
 		[DispId(100)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		EwErrorCode process();
+	}
+
+	[ComImport]
+	[Guid("B62B5A84-7357-4A80-8E27-CF0A5332F734")]
+	[CoClass(typeof(EwProjectOptimizeWireOrderXClass))]
+	public interface EwProjectOptimizeWireOrderX : IEwProjectOptimizeWireOrderX
+	{
 	}
 
 	[ComImport]
@@ -169,6 +183,13 @@ namespace EwAPI
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object getPdfExportPaperFormatsArray(out EwErrorCode errorCode);
+	}
+
+	[ComImport]
+	[Guid("151AECB0-06B4-4090-9229-B2F4F01FE360")]
+	[CoClass(typeof(EwProjectPrintConfigManagerXClass))]
+	public interface EwProjectPrintConfigManagerX : IEwProjectPrintConfigManagerX
+	{
 	}
 
 	[ComImport]
@@ -408,5 +429,12 @@ namespace EwAPI
 		[DispId(53)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		EwErrorCode setEwPlotArea([In] EwPlotArea ePlotArea);
+	}
+
+	[ComImport]
+	[Guid("9AF0A2A1-FF19-47F8-9EC7-BFD20499CF6E")]
+	[CoClass(typeof(EwProjectPrintConfigXClass))]
+	public interface EwProjectPrintConfigX : IEwProjectPrintConfigX
+	{
 	}
 }

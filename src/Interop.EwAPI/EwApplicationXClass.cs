@@ -150,5 +150,15 @@ namespace EwAPI
         public virtual extern void redrawPaneByType([In] EwPaneType eEwPaneType, out EwErrorCode errorCode);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3e)] [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern EwDocumentManagerX getEwDocumentManager(out EwErrorCode errorCode);
+        public virtual extern event _IEwAppXEvents_openProjectNotifyEventHandler openProjectNotify;
+        public virtual extern event _IEwAppXEvents_onSetActiveProjectNotifyEventHandler onSetActiveProjectNotify;
+        public virtual extern event _IEwAppXEvents_onBeforeCloseProjectNotifyEventHandler onBeforeCloseProjectNotify;
+        public virtual extern event _IEwAppXEvents_onAfterCloseProjectNotifyEventHandler onAfterCloseProjectNotify;
+        public virtual extern event _IEwAppXEvents_onCloseApplicationEventHandler onCloseApplication;
+        public virtual extern event _IEwAppXEvents_onDropEventHandler onDrop;
+        public virtual extern event _IEwAppXEvents_onBeforeDisplayTooltipEventHandler onBeforeDisplayTooltip;
+        public virtual extern event _IEwAppXEvents_onOpenDocumentNotifyEventHandler onOpenDocumentNotify;
+        public virtual extern event _IEwAppXEvents_onCloseDocumentNotifyEventHandler onCloseDocumentNotify;
+        public virtual extern event _IEwAppXEvents_onDocumentBecameCurrentNotifyEventHandler onDocumentBecameCurrentNotify;
     }
 }

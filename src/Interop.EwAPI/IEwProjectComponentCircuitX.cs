@@ -83,4 +83,9 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x7f), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         EwErrorCode setComponentID([In] int lID);
     }
+
+    [ComImport, Guid("E8994C3E-03C2-11E5-8418-1697F925EC7B")]
+    public interface EwProjectComponentCircuitX : IEwProjectComponentCircuitX
+    {
+    }
 }

@@ -29,4 +29,9 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.Interface)]
         EwProjectComponentCircuitX newEwProjectComponentCircuitX();
     }
+
+    [ComImport, Guid("B16DF1F6-260E-11E5-B345-FEFF819CDC9F")]
+    public interface EwProjectComponentManagerX : IEwProjectComponentManagerX
+    {
+    }
 }

@@ -14,4 +14,9 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.Struct)]
         object getProperty([In, MarshalAs(UnmanagedType.BStr)] string strPropName, out EwErrorCode errorCode);
     }
+
+    [ComImport, Guid("2097BC6A-03C3-11E5-8418-1697F925EC7B")]
+    public interface EwProjectComponentTerminalX : IEwProjectComponentTerminalX
+    {
+    }
 }

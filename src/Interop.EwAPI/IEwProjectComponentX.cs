@@ -103,4 +103,9 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.Interface)]
         EwClassificationX getClassification(out EwErrorCode errorCode);
     }
+
+    [ComImport, Guid("A6C4DF3A-03C2-11E5-8418-1697F925EC7B"), CoClass(typeof(EwProjectComponentXClass))]
+    public interface EwProjectComponentX : IEwProjectComponentX
+    {
+    }
 }

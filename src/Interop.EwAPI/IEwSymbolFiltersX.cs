@@ -145,5 +145,12 @@ namespace EwAPI
         [DispId(41)]
         void setTerminalStripDrawingSymbol([In()] [MarshalAs(UnmanagedType.BStr)] string strTerminalStripDrawingSymbol);
     }
+
+    [Guid("02C2A32C-B421-42C8-9A7B-48BCF979D50C")]
+    [ComImport()]
+    [CoClass(typeof(EwSymbolFiltersXClass))]
+    public interface EwSymbolFiltersX : IEwSymbolFiltersX
+    {
+    }
 }
 #pragma warning restore CS1591

@@ -41,5 +41,12 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.Interface)]
         EwSymbolX findEwSymbolXByName([In()] [MarshalAs(UnmanagedType.BStr)] string strName, out EwErrorCode errorCode);
     }
+
+    [Guid("D4CAA186-3BD6-462A-A3DC-E1DB39B7941E")]
+    [ComImport()]
+    [CoClass(typeof(EwSymbolManagerXClass))]
+    public interface EwSymbolManagerX : IEwSymbolManagerX
+    {
+    }
 }
 #pragma warning restore CS1591

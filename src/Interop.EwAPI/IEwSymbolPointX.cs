@@ -63,5 +63,12 @@ namespace EwAPI
         [DispId(15)]
         EwErrorCode setTerminationTypeCode([In()] [MarshalAs(UnmanagedType.BStr)] string strTerminationTypeCode);
     }
+
+    [Guid("97D8E9CC-9C15-4DEF-AC7C-7BB7ED11164A")]
+    [ComImport()]
+    [CoClass(typeof(EwSymbolPointXClass))]
+    public interface EwSymbolPointX : IEwSymbolPointX
+    {
+    }
 }
 #pragma warning restore CS1591

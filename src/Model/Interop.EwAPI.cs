@@ -102,6 +102,13 @@ namespace EwAPI
         [System.Runtime.InteropServices.DispIdAttribute(106)]
         EwErrorCode removeObject([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object vArray);
     }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("43C3ED22-88B2-4CC3-BB96-FE39AB0DB3DA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwProjectHarnessXClass))]
+    public interface EwProjectHarnessX : IEwProjectHarnessX
+    {
+    }
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("3C2D4000-4E56-4AB2-BBBD-290DB50869C3")]
@@ -119,6 +126,13 @@ namespace EwAPI
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
         EwProjectInputOutputX newEwProjectInputOutput(out EwErrorCode errorCode);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("3C2D4000-4E56-4AB2-BBBD-290DB50869C3")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwProjectInputOutputManagerXClass))]
+    public interface EwProjectInputOutputManagerX : IEwProjectInputOutputManagerX
+    {
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -198,6 +212,13 @@ namespace EwAPI
     }
 
     [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("A8CDCE68-0400-4472-A6C9-47E3B3C6F49E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwProjectInputOutputXClass))]
+    public interface EwProjectInputOutputX : IEwProjectInputOutputX
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("9A2092DA-2634-11E5-B345-FEFF819CDC9F")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible| System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     public interface IEwProjectLocationManagerX
@@ -216,6 +237,13 @@ namespace EwAPI
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object getEwProjectLocationArray(out EwErrorCode errorCode);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("9A2092DA-2634-11E5-B345-FEFF819CDC9F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwProjectLocationManagerXClass))]
+    public interface EwProjectLocationManagerX : IEwProjectLocationManagerX
+    {
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -295,6 +323,13 @@ namespace EwAPI
         [System.Runtime.InteropServices.DispIdAttribute(101)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string getAssociated3dAssemblyFile(out EwErrorCode errorCode);
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("85AD2194-2632-11E5-B345-FEFF819CDC9F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwProjectLocationXClass))]
+    public interface EwProjectLocationX : IEwProjectLocationX
+    {
     }
 }
 #pragma warning restore 1591

@@ -58,4 +58,11 @@ namespace EwAPI
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(15)]
 		EwErrorCode setColorCode([In, MarshalAs(UnmanagedType.BStr)] string strColorCode);
 	}
+
+	[ComImport()]
+	[Guid("8061C6A3-CDC3-4000-B1E8-DF811FE93EE7")]
+	[CoClass(typeof(EwCableCoreXClass))]
+	public interface EwCableCoreX : IEwCableCoreX
+	{
+	}
 }

@@ -13,4 +13,11 @@ namespace EwAPI
 		[return: MarshalAs(UnmanagedType.Struct)]
 		object getCableReferenceArray([Out] out EwErrorCode errorCode);
 	}
+
+	[ComImport()]
+	[Guid("8FBA23C3-8137-4427-AF7F-95E7428DC438")]
+	[CoClass(typeof(EwCableReferenceFiltersXClass))]
+	public interface EwCableReferenceFiltersX : IEwCableReferenceFiltersX
+	{
+	}
 }

@@ -28,4 +28,11 @@ namespace EwAPI
 		[return: MarshalAs(UnmanagedType.Interface)]
 		EwCableReferenceX findByManufacturerAndReference([In, MarshalAs(UnmanagedType.BStr)] string strManufacturer, [In, MarshalAs(UnmanagedType.BStr)] string strReference, [Out] out EwErrorCode errorCode);
 	}
+
+	[ComImport()]
+	[Guid("1F2276D3-B358-40C8-84E2-F8BDED5BF8BF")]
+	[CoClass(typeof(EwCableReferenceManagerXClass))]
+	public interface EwCableReferenceManagerX : IEwCableReferenceManagerX
+	{
+	}
 }

@@ -104,6 +104,12 @@ public interface IEwPointX
     double getZCoordinate();
 }
 
+[Guid("ADD58046-4A7F-49F5-B6B9-09C6861439B9")]
+[ComImport]
+public interface EwPointX : IEwPointX
+{
+}
+
 /// <summary>
 /// Represents automatic arrow creation for equipotential
 /// </summary>
@@ -176,6 +182,12 @@ public interface IEwProjectAutomaticArrowsX
     EwErrorCode process([In] EwAutoArrowActionType eAutomaticArrowActionType);
 }
 
+[Guid("BACCE4FF-4ACC-4BB4-8573-FF8399EECEBA")]
+[ComImport]
+public interface EwProjectAutomaticArrowsX : IEwProjectAutomaticArrowsX
+{
+}
+
 /// <summary>
 /// Represents a project book manager
 /// </summary>
@@ -203,6 +215,12 @@ public interface IEwProjectBookManagerX
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
     EwProjectBookX newEwProjectBook([Out] out EwErrorCode errorCode);
+}
+
+[Guid("F984331D-9550-492C-9804-C43D9A173CA1")]
+[ComImport]
+public interface EwProjectBookManagerX : IEwProjectBookManagerX
+{
 }
 
 /// <summary>
@@ -301,6 +319,12 @@ public interface IEwProjectBookX : IEwProjectTagObjectX
     new bool isTagUnique([Out] out EwErrorCode errorCode);
 }
 
+[Guid("5C9A9148-129E-4FCC-AE6A-842C0F78C736")]
+[ComImport]
+public interface EwProjectBookX : IEwProjectBookX
+{
+}
+
 /// <summary>
 /// Represents a project cable manager
 /// </summary>
@@ -332,5 +356,11 @@ public interface IEwProjectCableManagerX
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Struct)]
     object selectCables([Out] out EwErrorCode errorCode);
+}
+
+[Guid("5E7EE771-FFA6-4959-B3A6-09E8FED6F813")]
+[ComImport]
+public interface EwProjectCableManagerX : IEwProjectCableManagerX
+{
 }
 }

@@ -283,6 +283,12 @@ namespace EwAPI {
     }
 
     [ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("59A07E7E-D6B9-4D71-92A3-009916908E54")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwCableReferenceXClass))]
+    public interface EwCableReferenceX : IEwCableReferenceX {
+    }
+
+    [ComImport()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     [System.Runtime.InteropServices.GuidAttribute("F289A71A-5940-4D96-B6B2-5F68C8839A0F")]
     public interface IEwCaptionBarControlX {
@@ -319,6 +325,12 @@ namespace EwAPI {
     }
 
     [ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("F289A71A-5940-4D96-B6B2-5F68C8839A0F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwCaptionBarControlXClass))]
+    public interface EwCaptionBarControlX : IEwCaptionBarControlX {
+    }
+
+    [ComImport()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     [System.Runtime.InteropServices.GuidAttribute("D3B63584-3D01-43D7-AAED-F33610CCDEF2")]
     public interface IEwCaptionBarX {
@@ -331,6 +343,12 @@ namespace EwAPI {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         EwErrorCode removeAll();
+    }
+
+    [ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("D3B63584-3D01-43D7-AAED-F33610CCDEF2")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwCaptionBarXClass))]
+    public interface EwCaptionBarX : IEwCaptionBarX {
     }
 }
 #pragma warning restore CA1060

@@ -159,4 +159,9 @@ namespace EwAPI
         [DispId(0x92), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         EwErrorCode setColorCode([In, MarshalAs(UnmanagedType.BStr)] string strColorCode);
     }
+
+    [ComImport, Guid("60A0873B-AFFB-47CB-91B4-4F94D860672B"), CoClass(typeof(EwProjectCableXClass))]
+    public interface EwProjectCableX : IEwProjectCableX
+    {
+    }
 }

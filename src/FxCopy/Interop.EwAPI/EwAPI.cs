@@ -36,6 +36,12 @@ namespace EwAPI {
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         EwErrorCode close();
     }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("177B157B-38FE-470D-8A3A-1506B6919A24")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwDocumentXClass))]
+    public interface EwDocumentX : IEwDocumentX {
+    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual 
@@ -362,5 +368,11 @@ namespace EwAPI {
         [System.Runtime.InteropServices.DispIdAttribute(62)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string getLogFilePath(out EwErrorCode errorCode);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F29DB845-91B8-4469-B828-46A8D0396BA3")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwEnvironmentXClass))]
+    public interface EwEnvironmentX : IEwEnvironmentX {
     }
 }

@@ -368,4 +368,11 @@ namespace EwAPI
     [MethodImpl(MethodImplOptions.InternalCall)]
     EwErrorCode deleteAllEwManufacturerPart();
   }
+
+  [Guid("8961A429-4144-4A41-8C8B-B2414EC74DDD")]
+  [ComImport]
+  [CoClass(typeof(EwManufacturerPartXClass))]
+  public interface EwManufacturerPartX : IEwManufacturerPartX
+  {
+  }
 }

@@ -95,6 +95,9 @@ namespace EwAPI
         public virtual extern ulong getItemData([In] int iIndex, out EwErrorCode pErrorCode);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x10)]
         public virtual extern EwErrorCode setItemData([In] int iIndex, [In] ulong pItemData);
+        public virtual extern event _IEwRibbonComboBoxControlXEvents_onSelectionChangeEventHandler onSelectionChange;
+        public virtual extern event _IEwRibbonComboBoxControlXEvents_onDropDownEventHandler onDropDown;
+        public virtual extern event _IEwRibbonComboBoxControlXEvents_onSelectionEndOkEventHandler onSelectionEndOk;
     }
 
     [Guid("0A6AB9A4-B866-419D-82BD-DEF23B63C567")]

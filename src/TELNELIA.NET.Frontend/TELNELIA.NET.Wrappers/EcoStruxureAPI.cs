@@ -29,6 +29,14 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.Interface)]
         EwProjectReportX findProjectPrintReportByID([In] int lID, out EwErrorCode errorCode);
     }
+
+    [ComImport]
+    [Guid("9795C977-F5E4-4FA5-B527-A28E6D58C1BA")]
+    [CoClass(typeof(EwProjectReportManagerXClass))]
+    public interface EwProjectReportManagerX : IEwProjectReportManagerX
+    {
+    }
+
     [ComImport]
     [Guid("5C9D486B-EE01-4C6E-8585-68E392CA4A16")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -79,6 +87,14 @@ namespace EwAPI
         [DispId(13)]
         EwErrorCode setReportFileName([In, MarshalAs(UnmanagedType.BStr)] string strReportFileName);
     }
+
+    [ComImport]
+    [Guid("5C9D486B-EE01-4C6E-8585-68E392CA4A16")]
+    [CoClass(typeof(EwProjectReportXClass))]
+    public interface EwProjectReportX : IEwProjectReportX
+    {
+    }
+
     [ComImport]
     [Guid("CA659828-F3E4-4EFB-95F2-065AA680366E")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -100,6 +116,14 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.Interface)]
         EwProjectSnapshotX findProjectSnapshotByID([In] int lID, out EwErrorCode errorCode);
     }
+
+    [ComImport]
+    [Guid("CA659828-F3E4-4EFB-95F2-065AA680366E")]
+    [CoClass(typeof(EwProjectSnapshotManagerXClass))]
+    public interface EwProjectSnapshotManagerX : IEwProjectSnapshotManagerX
+    {
+    }
+
     [ComImport]
     [Guid("BD996DFE-0BDD-4983-A460-680C2A9B19A0")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -156,6 +180,14 @@ namespace EwAPI
         [DispId(109)]
         EwErrorCode setGenerateAutomatedDrawings([In] bool bGenerateAutomatedDrawings);
     }
+
+    [ComImport]
+    [Guid("BD996DFE-0BDD-4983-A460-680C2A9B19A0")]
+    [CoClass(typeof(EwProjectSnapshotXClass))]
+    public interface EwProjectSnapshotX : IEwProjectSnapshotX
+    {
+    }
+
     [ComImport]
     [Guid("06DD51E2-79F7-4148-9F53-02932E9A2D44")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -166,6 +198,14 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.Interface)]
         EwProjectSymbolX getProjectSymbolByID([In] int lID, out EwErrorCode errorCode);
     }
+
+    [ComImport]
+    [Guid("06DD51E2-79F7-4148-9F53-02932E9A2D44")]
+    [CoClass(typeof(EwProjectSymbolManagerXClass))]
+    public interface EwProjectSymbolManagerX : IEwProjectSymbolManagerX
+    {
+    }
+
     [ComImport]
     [Guid("B13AD024-81E0-41C8-ADCA-518E347AAAE9")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -276,5 +316,12 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(128)]
         EwErrorCode setXScale([In] double dXScale);
+    }
+
+    [ComImport]
+    [Guid("B13AD024-81E0-41C8-ADCA-518E347AAAE9")]
+    [CoClass(typeof(EwProjectSymbolXClass))]
+    public interface EwProjectSymbolX : IEwProjectSymbolX
+    {
     }
 }

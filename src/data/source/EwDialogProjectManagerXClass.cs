@@ -21,5 +21,8 @@ namespace EwAPI
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern Object getSelectedProjectID([Out] out EwErrorCode errorCode);
+        public virtual extern event _IEwDialogProjectManagerXEvents_onOpenProjectManagerDialogEventHandler onOpenProjectManagerDialog;
+        public virtual extern event _IEwDialogProjectManagerXEvents_onSelectChangedProjectManagerDialogEventHandler onSelectChangedProjectManagerDialog;
+        public virtual extern event _IEwDialogProjectManagerXEvents_onCloseProjectManagerDialogEventHandler onCloseProjectManagerDialog;
     }
 }

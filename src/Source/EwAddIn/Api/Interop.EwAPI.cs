@@ -196,6 +196,20 @@ namespace EwAPI
     [ComVisibleAttribute(false)]
     public delegate void _IEwAppXEvents_openProjectNotifyEventHandler([In, MarshalAs(UnmanagedType.Interface)] EwProjectX pProjectX);
     
+    public interface _IEwAppXEvents_Event
+    {
+        event _IEwAppXEvents_openProjectNotifyEventHandler openProjectNotify;
+        event _IEwAppXEvents_onSetActiveProjectNotifyEventHandler onSetActiveProjectNotify;
+        event _IEwAppXEvents_onBeforeCloseProjectNotifyEventHandler onBeforeCloseProjectNotify;
+        event _IEwAppXEvents_onAfterCloseProjectNotifyEventHandler onAfterCloseProjectNotify;
+        event _IEwAppXEvents_onCloseApplicationEventHandler onCloseApplication;
+        event _IEwAppXEvents_onDropEventHandler onDrop;
+        event _IEwAppXEvents_onBeforeDisplayTooltipEventHandler onBeforeDisplayTooltip;
+        event _IEwAppXEvents_onOpenDocumentNotifyEventHandler onOpenDocumentNotify;
+        event _IEwAppXEvents_onCloseDocumentNotifyEventHandler onCloseDocumentNotify;
+        event _IEwAppXEvents_onDocumentBecameCurrentNotifyEventHandler onDocumentBecameCurrentNotify;
+    }
+    
     /// <summary>
     ///Ereignissschnittstelle für das <see cref="Ew. DialogProjectManagerX"/> Objekt.
     ///Mit dieser Schnittstelle können Sie die von der Ew-Anwendung generierten Ereignisse
@@ -251,6 +265,13 @@ namespace EwAPI
     /// </summary>
     [ComVisibleAttribute(false)]
     public delegate void _IEwDialogProjectManagerXEvents_onSelectChangedProjectManagerDialogEventHandler();
+    
+    public interface _IEwDialogProjectManagerXEvents_Event
+    {
+        event _IEwDialogProjectManagerXEvents_onOpenProjectManagerDialogEventHandler onOpenProjectManagerDialog;
+        event _IEwDialogProjectManagerXEvents_onSelectChangedProjectManagerDialogEventHandler onSelectChangedProjectManagerDialog;
+        event _IEwDialogProjectManagerXEvents_onCloseProjectManagerDialogEventHandler onCloseProjectManagerDialog;
+    }
     
     /// <summary>
     ///Ereignisschnittstelle für die EwDockingPaneX-Objekt. <see cref="Ew. DockingPaneX"/>
@@ -409,6 +430,30 @@ namespace EwAPI
     [ComVisibleAttribute(false)]
     public delegate void _IEwDockingPaneXEvents_onShowWindowEventHandler();
     
+    public interface _IEwDockingPaneXEvents_Event
+    {
+        event _IEwDockingPaneXEvents_onShowWindowEventHandler onShowWindow;
+        event _IEwDockingPaneXEvents_onRClickEventHandler onRClick;
+        event _IEwDockingPaneXEvents_onClosePaneEventHandler onClosePane;
+        event _IEwDockingPaneXEvents_onActionEventHandler onAction;
+        event _IEwDockingPaneXEvents_onContextMenuEventHandler onContextMenu;
+        event _IEwDockingPaneXEvents_onOpenPaneByTypeEventHandler onOpenPaneByType;
+        event _IEwDockingPaneXEvents_onClosePaneByTypeEventHandler onClosePaneByType;
+        event _IEwDockingPaneXEvents_onGetDispIconOverlayPaneEventHandler onGetDispIconOverlayPane;
+    }
+    
+    [ComImport]
+    [GuidAttribute("82DB5E4A-2346-499F-9368-8E6C04C6FEE6")]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
+    public interface _IEwDockingPaneManagerXEvents
+    {
+    }
+    
+    public interface _IEwDockingPaneManagerXEvents_Event
+    {
+    }
+    
     /// <summary>
     ///Ereignissschnittstelle für das <see cref="Ew. EnvironmentX"/> Objekt.
     ///Mit dieser Schnittstelle können Sie die von der Ew-Anwendung generierten Ereignisse
@@ -512,6 +557,16 @@ namespace EwAPI
     /// </summary>
     [ComVisibleAttribute(false)]
     public delegate void _IEwEnvironmentXEvents_onOpenConnectionNotifyEventHandler();
+    
+    public interface _IEwEnvironmentXEvents_Event
+    {
+        event _IEwEnvironmentXEvents_onOpenConnectionNotifyEventHandler onOpenConnectionNotify;
+        event _IEwEnvironmentXEvents_onCloseConnectionNotifyEventHandler onCloseConnectionNotify;
+        event _IEwEnvironmentXEvents_onLostConnectionNotifyEventHandler onLostConnectionNotify;
+        event _IEwEnvironmentXEvents_onEnvironmentObjectAddEventHandler onEnvironmentObjectAdd;
+        event _IEwEnvironmentXEvents_onEnvironmentObjectUpdateEventHandler onEnvironmentObjectUpdate;
+        event _IEwEnvironmentXEvents_onEnvironmentObjectDeleteEventHandler onEnvironmentObjectDelete;
+    }
     
     /// <summary>
     ///Ereignissschnittstelle für das <see cref="Ew. ManagerDialogX"/> Objekt.
@@ -630,6 +685,15 @@ namespace EwAPI
     [ComVisibleAttribute(false)]
     public delegate void _IEwManagerDialogXEvents_onSelectChangedManagerDialogEventHandler(EwDialogManagerType eDialogManager);
     
+    public interface _IEwManagerDialogXEvents_Event
+    {
+        event _IEwManagerDialogXEvents_onOpenManagerDialogEventHandler onOpenManagerDialog;
+        event _IEwManagerDialogXEvents_onSelectChangedManagerDialogEventHandler onSelectChangedManagerDialog;
+        event _IEwManagerDialogXEvents_onCloseManagerDialogEventHandler onCloseManagerDialog;
+        event _IEwManagerDialogXEvents_onGetDispInfoManagerListEventHandler onGetDispInfoManagerList;
+        event _IEwManagerDialogXEvents_onGetDispIconOverlayManagerListEventHandler onGetDispIconOverlayManagerList;
+    }
+    
     /// <summary>
     ///Ereignissschnittstelle für das <see cref="Ew. ProjectX"/> Objekt.
     ///Mit dieser Schnittstelle können Sie die von der Ew-Anwendung generierten Ereignisse
@@ -719,6 +783,15 @@ namespace EwAPI
     [ComVisibleAttribute(false)]
     public delegate void _IEwProjectXEvents_onProjectObjectUpdateEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object IEwObjectX);
     
+    public interface _IEwProjectXEvents_Event
+    {
+        event _IEwProjectXEvents_onCloseConnectionNotifyEventHandler onCloseConnectionNotify;
+        event _IEwProjectXEvents_onLostConnectionNotifyEventHandler onLostConnectionNotify;
+        event _IEwProjectXEvents_onProjectObjectAddEventHandler onProjectObjectAdd;
+        event _IEwProjectXEvents_onProjectObjectUpdateEventHandler onProjectObjectUpdate;
+        event _IEwProjectXEvents_onProjectObjectDeleteEventHandler onProjectObjectDelete;
+    }
+    
     /// <summary>
     ///Ereignissschnittstelle für das <see cref="Ew. RibbonComboBoxControlX"/> Objekt.
     ///Mit dieser Schnittstelle können Sie die von der Ew-Anwendung generierten Ereignisse
@@ -782,4 +855,11 @@ namespace EwAPI
     /// </summary>
     [ComVisibleAttribute(false)]
     public delegate void _IEwRibbonComboBoxControlXEvents_onSelectionEndOkEventHandler();
+    
+    public interface _IEwRibbonComboBoxControlXEvents_Event
+    {
+        event _IEwRibbonComboBoxControlXEvents_onSelectionChangeEventHandler onSelectionChange;
+        event _IEwRibbonComboBoxControlXEvents_onDropDownEventHandler onDropDown;
+        event _IEwRibbonComboBoxControlXEvents_onSelectionEndOkEventHandler onSelectionEndOk;
+    }
 }

@@ -61,4 +61,10 @@ namespace EwAPI {
         [DispId(16)]
         EwErrorCode setTerminationTypeCode([In] [MarshalAs(UnmanagedType.BStr)] string strTerminationTypeCode);
     }
+
+    [ComImport()]
+    [Guid("DABCB1C7-AC49-4B1A-9460-F0AF4BF05B18")]
+    [CoClass(typeof(EwManufacturerPartTerminalXClass))]
+    public interface EwManufacturerPartTerminalX : IEwManufacturerPartTerminalX {
+    }
 }

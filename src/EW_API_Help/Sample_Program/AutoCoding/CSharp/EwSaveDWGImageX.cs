@@ -73,4 +73,11 @@ namespace EwAPI
 		[DispId(15)]
 		bool getHideAttributes(out EwErrorCode errorCode);
 	}
+
+	[ComImport]
+	[Guid("36DC5675-DCC2-4AF2-8076-4B20FF5F9C11")]
+	[CoClass(typeof(EwSaveDWGImageXClass))]
+	public interface EwSaveDWGImageX : IEwSaveDWGImageX
+	{
+	}
 }

@@ -39,4 +39,11 @@ namespace EwAPI
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		EwErrorCode setType([In] [MarshalAs(UnmanagedType.BStr)] string strKeyCode);
 	}
+
+	[ComImport]
+	[Guid("960C29C7-51FA-452E-865E-59F7C0669A7A")]
+	[CoClass(typeof(EwSymbolCircuitXClass))]
+	public interface EwSymbolCircuitX : IEwSymbolCircuitX
+	{
+	}
 }

@@ -23,4 +23,11 @@ namespace EwAPI
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		EwRoutingConnectionPointX getEwRoutingConnectionPoint(out EwErrorCode errorCode);
 	}
+
+	[ComImport]
+	[Guid("35AB23C7-860C-4156-8F61-F3B913B2D8CE")]
+	[CoClass(typeof(EwRoutingLocationXClass))]
+	public interface EwRoutingLocationX : IEwRoutingLocationX
+	{
+	}
 }

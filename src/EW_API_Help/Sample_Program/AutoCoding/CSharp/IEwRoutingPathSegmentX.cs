@@ -75,4 +75,11 @@ namespace EwAPI
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		bool isPointAt([MarshalAs(UnmanagedType.Interface)][In] EwPointX point, out EwErrorCode pErrCode);
 	}
+
+	[ComImport]
+	[Guid("35AB23C7-860C-4156-8F61-F1E2D3C4B5A6")]
+	[CoClass(typeof(EwRoutingPathSegmentXClass))]
+	public interface EwRoutingPathSegmentX : IEwRoutingPathSegmentX
+	{
+	}
 }

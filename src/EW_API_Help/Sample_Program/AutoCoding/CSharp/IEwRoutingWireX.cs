@@ -80,4 +80,11 @@ namespace EwAPI
 		[DispId(17)]
 		int getCoreNo(out EwErrorCode errorCode);
 	}
+
+	[ComImport]
+	[Guid("78FC49CF-8838-4110-B4FC-63B1A9A7DE16")]
+	[CoClass(typeof(EwRoutingWireXClass))]
+	public interface EwRoutingWireX : IEwRoutingWireX
+	{
+	}
 }

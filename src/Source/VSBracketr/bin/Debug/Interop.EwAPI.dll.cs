@@ -228,6 +228,13 @@ namespace EwAPI
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("90C1D0BC-FDC7-4410-BB37-2A86CA6CA1EC")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwSymbolXClass))]
+    public interface EwSymbolX : IEwSymbolX
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4D3DB69E-0E4B-4FAA-8B75-005BE28E9829")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
     public interface IEwTerminalTypeManagerX
@@ -260,6 +267,13 @@ namespace EwAPI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         EwAPI.EwTerminalTypeX findEwTerminalTypeXByID([System.Runtime.InteropServices.InAttribute()] int lID, out EwAPI.EwErrorCode errorCode);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("4D3DB69E-0E4B-4FAA-8B75-005BE28E9829")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwTerminalTypeManagerXClass))]
+    public interface EwTerminalTypeManagerX : IEwTerminalTypeManagerX
+    {
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -345,6 +359,13 @@ namespace EwAPI
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1A55A91D-8637-4DA4-A0D3-A8430444497E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwTerminalTypeXClass))]
+    public interface EwTerminalTypeX : IEwTerminalTypeX
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C38EAD5B-6684-414A-8685-0717061865CB")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
     public interface IEwTitleBlockFiltersX
@@ -353,6 +374,13 @@ namespace EwAPI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object getTitleBlockArray(out EwAPI.EwErrorCode errorCode);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C38EAD5B-6684-414A-8685-0717061865CB")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwTitleBlockFiltersXClass))]
+    public interface EwTitleBlockFiltersX : IEwTitleBlockFiltersX
+    {
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -388,6 +416,13 @@ namespace EwAPI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         EwAPI.EwTitleBlockX findEwTitleBlockById([System.Runtime.InteropServices.InAttribute()] int lID, out EwAPI.EwErrorCode errorCode);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("3A4CA3EB-B7F4-4197-A006-FDDA37190D03")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(EwTitleBlockManagerXClass))]
+    public interface EwTitleBlockManagerX : IEwTitleBlockManagerX
+    {
     }
 }
 #pragma warning restore 1591

@@ -198,6 +198,11 @@ namespace EwAPI
         EwProjectType getProjectType(out EwErrorCode pErrorCode);
     }
 
+    [ComImport, Guid("9442A4C0-D96C-4AAE-B679-C76877753635"), CoClass(typeof(EwProjectXClass))]
+    public interface EwProjectX : IEwProjectX
+    {
+    }
+
     [ComImport, Guid("87DB5F2F-318A-4FEF-8424-BAA88150F552"), TypeLibType((TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible))]
     public interface IEwResumeRowX
     {
@@ -219,5 +224,10 @@ namespace EwAPI
         uint getBackgroundColor(out EwErrorCode errorCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         EwErrorCode setBackgroundColor([In] uint ulBackgroungColor);
+    }
+
+    [ComImport, Guid("87DB5F2F-318A-4FEF-8424-BAA88150F552"), CoClass(typeof(EwResumeRowXClass))]
+    public interface EwResumeRowX : IEwResumeRowX
+    {
     }
 }

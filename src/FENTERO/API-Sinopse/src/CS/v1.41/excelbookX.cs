@@ -84,4 +84,11 @@ public interface IEwXLSBookX
     EwXLSSheetX createSheet([In] [MarshalAs(UnmanagedType.BStr)] string strSheetName, out EwErrorCode errorCode);
 
 }
+
+[ComImport]
+[Guid("2002AF29-2692-438D-8508-B8731B15F985")]
+[CoClass(typeof(EwXLSBookXClass))]
+public interface EwXLSBookX : IEwXLSBookX
+{
+}
 }

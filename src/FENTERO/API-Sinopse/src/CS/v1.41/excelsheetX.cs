@@ -67,4 +67,11 @@ public interface IEwXLSSheetX
     int lastColumn();
 
 }
+
+[ComImport]
+[Guid("915B6AA1-9AA5-4DAE-A527-781F7A9D070B")]
+[CoClass(typeof(EwXLSSheetXClass))]
+public interface EwXLSSheetX : IEwXLSSheetX
+{
+}
 }

@@ -604,4 +604,11 @@ public interface IEwTitleBlockX
     EwClassificationX getClassification(out EwErrorCode errorCode);
 
 }
+
+[ComImport]
+[Guid("CF61F596-F971-48F6-8752-97270D27207A")]
+[CoClass(typeof(EwTitleBlockXClass))]
+public interface EwTitleBlockX : IEwTitleBlockX
+{
+}
 }

@@ -209,4 +209,11 @@ public interface IEwWireTerminationTypeX : IEwEnvironmentObjectX
     EwErrorCode setBlockName([In] [MarshalAs(UnmanagedType.BStr)] string strBlockName);
 
 }
+
+[ComImport]
+[Guid("B5F0BCC0-02B8-4CF3-9563-B77735573C68")]
+[CoClass(typeof(EwWireTerminationTypeXClass))]
+public interface EwWireTerminationTypeX : IEwWireTerminationTypeX
+{
+}
 }

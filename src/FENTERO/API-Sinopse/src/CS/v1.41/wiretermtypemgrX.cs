@@ -83,4 +83,11 @@ public interface IEwWireTerminationTypeManagerX
     EwWireTerminationTypeX findEwWireTerminationTypeXByID([In] int lID, out EwErrorCode errorCode);
 
 }
+
+[ComImport]
+[Guid("8F531E80-2575-4584-833C-5AE028451D51")]
+[CoClass(typeof(EwWireTerminationTypeManagerXClass))]
+public interface EwWireTerminationTypeManagerX : IEwWireTerminationTypeManagerX
+{
+}
 }

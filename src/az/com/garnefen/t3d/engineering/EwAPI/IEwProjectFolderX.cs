@@ -137,4 +137,11 @@ namespace EwAPI
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         EwErrorCode setPosition([In] int lPositionNo);
     }
+
+    [Guid("10D11ED8-FB45-4A3E-ADF6-DC349B4ECBFF")]
+    [ComImport]
+    [CoClass(typeof(EwProjectFolderXClass))]
+    public interface EwProjectFolderX : IEwProjectFolderX
+    {
+    }
 }

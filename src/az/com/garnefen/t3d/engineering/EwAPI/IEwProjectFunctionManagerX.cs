@@ -29,4 +29,11 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall)]
         EwProjectFunctionX newEwProjectFunction([Out] out EwErrorCode errorCode);
     }
+
+    [Guid("41B046AD-FD19-4184-B6E7-A67E80FFD48F")]
+    [ComImport]
+    [CoClass(typeof(EwProjectFunctionManagerXClass))]
+    public interface EwProjectFunctionManagerX : IEwProjectFunctionManagerX
+    {
+    }
 }

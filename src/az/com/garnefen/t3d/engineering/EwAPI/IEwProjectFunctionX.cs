@@ -101,4 +101,11 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.BStr)]
         string getTagPath([Out] out EwErrorCode errorCode);
     }
+
+    [Guid("743809C9-28AA-409F-B8F3-50907C2B68EC")]
+    [ComImport]
+    [CoClass(typeof(EwProjectFunctionXClass))]
+    public interface EwProjectFunctionX : IEwProjectFunctionX
+    {
+    }
 }

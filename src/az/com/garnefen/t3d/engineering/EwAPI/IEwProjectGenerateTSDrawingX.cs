@@ -29,4 +29,11 @@ namespace EwAPI
         [DispId(5)]
         EwErrorCode generate();
     }
+
+    [Guid("E070B6E8-63CC-4C26-B96D-A048122CC774")]
+    [ComImport]
+    [CoClass(typeof(EwProjectGenerateTSDrawingXClass))]
+    public interface EwProjectGenerateTSDrawingX : IEwProjectGenerateTSDrawingX
+    {
+    }
 }

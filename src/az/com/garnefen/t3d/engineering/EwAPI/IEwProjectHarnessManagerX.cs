@@ -38,4 +38,11 @@ namespace EwAPI
         [return: MarshalAs(UnmanagedType.Struct)]
         object selectHarnesses([Out] out EwErrorCode errorCode);
     }
+
+    [Guid("0AED850B-7237-4C44-8CC1-C6E5F09E5382")]
+    [ComImport]
+    [CoClass(typeof(EwProjectHarnessManagerXClass))]
+    public interface EwProjectHarnessManagerX : IEwProjectHarnessManagerX
+    {
+    }
 }

@@ -51,6 +51,13 @@ namespace EwAPI
         EwErrorCode recalcLayout();
     }
 
+    [Guid("424CCD51-1FDC-4CC5-83C3-D9D42A8376D4")]
+    [ComImport]
+    [CoClass(typeof(EwRibbonXClass))]
+    public interface EwRibbonX : IEwRibbonX
+    {
+    }
+
     [Guid("23E21DBC-1E5C-4B07-B83D-F2B6F8F3669C")]
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -94,6 +101,13 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         bool canUseFeature([ComAliasName("EwAPI.AuthorizedFeatureType")] [In] AuthorizedFeatureType aAuthorizedFeatureType, [In] bool bShowMessage);
+    }
+
+    [Guid("23E21DBC-1E5C-4B07-B83D-F2B6F8F3669C")]
+    [ComImport]
+    [CoClass(typeof(EwRightsManagerXClass))]
+    public interface EwRightsManagerX : IEwRightsManagerX
+    {
     }
 
     [ComImport]
@@ -155,6 +169,13 @@ namespace EwAPI
         int getEwProjectHarnessID();
     }
 
+    [ComImport]
+    [Guid("64AA4568-4780-44D4-8FD5-49BD92B1371A")]
+    [CoClass(typeof(EwRoutingCableXClass))]
+    public interface EwRoutingCableX : IEwRoutingCableX
+    {
+    }
+
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("75C6AC7F-22A7-4748-8A6B-C3A0882DD7CD")]
     [ComImport]
@@ -184,6 +205,13 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         bool hasProjectManufacturerPartID([In] int lEwProjectManufacturerPartID);
+    }
+
+    [Guid("75C6AC7F-22A7-4748-8A6B-C3A0882DD7CD")]
+    [ComImport]
+    [CoClass(typeof(EwRoutingComponentXClass))]
+    public interface EwRoutingComponentX : IEwRoutingComponentX
+    {
     }
 
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -217,6 +245,13 @@ namespace EwAPI
         string getManufacturerMark(out EwErrorCode errorCode);
     }
 
+    [Guid("35AB23C7-860C-4156-8F61-F3B913A1D4CE")]
+    [ComImport]
+    [CoClass(typeof(EwRoutingConnectionPointXClass))]
+    public interface EwRoutingConnectionPointX : IEwRoutingConnectionPointX
+    {
+    }
+
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("35AB23C7-860C-4156-8F61-F38913B2DBCE")]
     [ComImport]
@@ -228,6 +263,13 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         bool isOnAxis();
+    }
+
+    [Guid("35AB23C7-860C-4156-8F61-F38913B2DBCE")]
+    [ComImport]
+    [CoClass(typeof(EwRoutingConnectionXClass))]
+    public interface EwRoutingConnectionX : IEwRoutingConnectionX
+    {
     }
 
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -312,6 +354,13 @@ namespace EwAPI
         void setLocationID([In] int lID);
     }
 
+    [Guid("E18E6D8E-B8A3-4359-9ADE-DE0F75D0C5B8")]
+    [ComImport]
+    [CoClass(typeof(EwRoutingDataXClass))]
+    public interface EwRoutingDataX : IEwRoutingDataX
+    {
+    }
+
     [ComImport]
     [Guid("806D5E30-62D6-4570-ADC4-4C36DFD1DF4A")]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -331,5 +380,12 @@ namespace EwAPI
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EwRoutingWireX getEwRoutingWireAt([In] int lIndex);
+    }
+
+    [ComImport]
+    [Guid("806D5E30-62D6-4570-ADC4-4C36DFD1DF4A")]
+    [CoClass(typeof(EwRoutingLineTypeXClass))]
+    public interface EwRoutingLineTypeX : IEwRoutingLineTypeX
+    {
     }
 }

@@ -1,0 +1,6 @@
+namespace EwAPI
+{
+	public enum EwDebugViewInfoType
+	{
+	}
+}
