@@ -196,6 +196,9 @@ namespace EwAPI
     [ComVisibleAttribute(false)]
     public delegate void _IEwAppXEvents_openProjectNotifyEventHandler([In, MarshalAs(UnmanagedType.Interface)] EwProjectX pProjectX);
     
+    [ComEventInterfaceAttribute(typeof(_IEwAppXEvents), typeof(_IEwAppXEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public interface _IEwAppXEvents_Event
     {
         event _IEwAppXEvents_openProjectNotifyEventHandler openProjectNotify;
@@ -266,6 +269,9 @@ namespace EwAPI
     [ComVisibleAttribute(false)]
     public delegate void _IEwDialogProjectManagerXEvents_onSelectChangedProjectManagerDialogEventHandler();
     
+    [ComEventInterfaceAttribute(typeof(_IEwDialogProjectManagerXEvents), typeof(_IEwDialogProjectManagerXEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public interface _IEwDialogProjectManagerXEvents_Event
     {
         event _IEwDialogProjectManagerXEvents_onOpenProjectManagerDialogEventHandler onOpenProjectManagerDialog;
@@ -430,6 +436,9 @@ namespace EwAPI
     [ComVisibleAttribute(false)]
     public delegate void _IEwDockingPaneXEvents_onShowWindowEventHandler();
     
+    [ComEventInterfaceAttribute(typeof(_IEwDockingPaneXEvents), typeof(_IEwDockingPaneXEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public interface _IEwDockingPaneXEvents_Event
     {
         event _IEwDockingPaneXEvents_onShowWindowEventHandler onShowWindow;
@@ -558,6 +567,9 @@ namespace EwAPI
     [ComVisibleAttribute(false)]
     public delegate void _IEwEnvironmentXEvents_onOpenConnectionNotifyEventHandler();
     
+    [ComEventInterfaceAttribute(typeof(_IEwEnvironmentXEvents), typeof(_IEwEnvironmentXEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public interface _IEwEnvironmentXEvents_Event
     {
         event _IEwEnvironmentXEvents_onOpenConnectionNotifyEventHandler onOpenConnectionNotify;
@@ -685,6 +697,9 @@ namespace EwAPI
     [ComVisibleAttribute(false)]
     public delegate void _IEwManagerDialogXEvents_onSelectChangedManagerDialogEventHandler(EwDialogManagerType eDialogManager);
     
+    [ComEventInterfaceAttribute(typeof(_IEwManagerDialogXEvents), typeof(_IEwManagerDialogXEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public interface _IEwManagerDialogXEvents_Event
     {
         event _IEwManagerDialogXEvents_onOpenManagerDialogEventHandler onOpenManagerDialog;
@@ -783,6 +798,9 @@ namespace EwAPI
     [ComVisibleAttribute(false)]
     public delegate void _IEwProjectXEvents_onProjectObjectUpdateEventHandler([In, MarshalAs(UnmanagedType.IDispatch)] object IEwObjectX);
     
+    [ComEventInterfaceAttribute(typeof(_IEwProjectXEvents), typeof(_IEwProjectXEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public interface _IEwProjectXEvents_Event
     {
         event _IEwProjectXEvents_onCloseConnectionNotifyEventHandler onCloseConnectionNotify;
@@ -856,6 +874,9 @@ namespace EwAPI
     [ComVisibleAttribute(false)]
     public delegate void _IEwRibbonComboBoxControlXEvents_onSelectionEndOkEventHandler();
     
+    [ComEventInterfaceAttribute(typeof(_IEwRibbonComboBoxControlXEvents), typeof(_IEwRibbonComboBoxControlXEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public interface _IEwRibbonComboBoxControlXEvents_Event
     {
         event _IEwRibbonComboBoxControlXEvents_onSelectionChangeEventHandler onSelectionChange;
