@@ -46,7 +46,7 @@ namespace EwAPI.Tests
 
         private static readonly Dictionary<string, object[]> Received = new Dictionary<string, object[]>();
 
-        public static void Record(string eventName, object[] values)
+        internal static void Record(string eventName, object[] values)
         {
             Received[eventName] = values;
         }
@@ -73,7 +73,7 @@ namespace EwAPI.Tests
                 .Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
             var body = parameters.Where(p => p.IsByRef)
                 .Select(p => (Expression)Expression.Assign(p, Expression.Constant(OutValue(p.Type))))
-                .Concat(new[] { Expression.Call(typeof(EventProviderTests).GetMethod(nameof(Record)), Expression.Constant(eventInfo.Name),
+                .Concat(new[] { Expression.Call(typeof(EventProviderTests).GetMethod(nameof(Record), BindingFlags.Static | BindingFlags.NonPublic), Expression.Constant(eventInfo.Name),
                     Expression.NewArrayInit(typeof(object), parameters.Where(p => !p.IsByRef).Select(p => Expression.Convert(p, typeof(object))))) });
             return Expression.Lambda(eventInfo.EventHandlerType, Expression.Block(body), parameters).Compile();
         }
