@@ -13,7 +13,7 @@ namespace EwAPI
     internal abstract class EwEventProvider<TSinkHelper> : IDisposable where TSinkHelper : class, new()
     {
         private readonly object m_syncRoot = new object();
-        private readonly IConnectionPoint m_ConnectionPoint;
+        private readonly IConnectionPoint m_connectionPoint;
         private int m_handlerCount;
         private int m_dwCookie;
         private bool m_advised;
@@ -22,7 +22,7 @@ namespace EwAPI
 
         protected EwEventProvider(object pointContainer, Guid sourceInterface)
         {
-            ((IConnectionPointContainer)pointContainer).FindConnectionPoint(ref sourceInterface, out m_ConnectionPoint);
+            ((IConnectionPointContainer)pointContainer).FindConnectionPoint(ref sourceInterface, out m_connectionPoint);
         }
 
         protected void Add<TDelegate>(ref TDelegate handler, TDelegate value) where TDelegate : Delegate
@@ -33,7 +33,7 @@ namespace EwAPI
             {
                 if (!m_advised)
                 {
-                    m_ConnectionPoint.Advise(m_sinkHelper, out m_dwCookie);
+                    m_connectionPoint.Advise(m_sinkHelper, out m_dwCookie);
                     m_advised = true;
                 }
                 handler = (TDelegate)Delegate.Combine(handler, value);
@@ -60,7 +60,7 @@ namespace EwAPI
             {
                 if (m_advised)
                 {
-                    m_ConnectionPoint.Unadvise(m_dwCookie);
+                    m_connectionPoint.Unadvise(m_dwCookie);
                     m_advised = false;
                 }
             }
