@@ -184,6 +184,7 @@ namespace EwAPI
 
         [DispId(26)]
         public virtual extern EwErrorCode attachSelectedPane([In]EwDockingPaneStandard eDockingPaneStandard);
+
         public virtual extern event _IEwDockingPaneXEvents_onShowWindowEventHandler onShowWindow;
         public virtual extern event _IEwDockingPaneXEvents_onRClickEventHandler onRClick;
         public virtual extern event _IEwDockingPaneXEvents_onClosePaneEventHandler onClosePane;
