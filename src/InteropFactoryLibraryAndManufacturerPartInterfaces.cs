@@ -8,7 +8,7 @@ namespace EwAPI
     
     [System.Runtime.InteropServices.GuidAttribute("DE35BA2A-0566-40D3-AF1D-AD79D1133B09")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
                 | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     public interface IEwInteropFactoryX
     {
@@ -41,7 +41,7 @@ namespace EwAPI
 
     [System.Runtime.InteropServices.GuidAttribute("7817B1F0-12A0-4539-AB67-DD43A2F290D3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
                 | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     public interface IEwLibraryManagerX
     {
@@ -75,7 +75,7 @@ namespace EwAPI
     
     [System.Runtime.InteropServices.GuidAttribute("FB1C5D7A-5B0C-44F6-A8E7-271EBFC18627")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
                 | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     public interface IEwLibraryX
     {
@@ -191,7 +191,7 @@ namespace EwAPI
     
     [System.Runtime.InteropServices.GuidAttribute("6E97D83D-EF9D-4871-A0C5-314C705E6A64")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
                 | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     public interface IEwLockStringX
     {
@@ -219,7 +219,7 @@ namespace EwAPI
 
     [System.Runtime.InteropServices.GuidAttribute("53485F5D-0404-47D0-800C-30D8BDE102BD")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
                 | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     public interface IEwManagerDialogX
     {
@@ -275,7 +275,7 @@ namespace EwAPI
         
     [System.Runtime.InteropServices.GuidAttribute("3AA64D24-E0F0-43D4-AC82-B4D5E804ADAB")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
                 | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     public interface IEwManufacturerPartCircuitX
     {
@@ -392,7 +392,7 @@ namespace EwAPI
 
     [System.Runtime.InteropServices.GuidAttribute("6E5D09C5-185B-47D3-9283-FE794A75F5F7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
                 | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     public interface IEwManufacturerPartFiltersX
     {
@@ -412,7 +412,7 @@ namespace EwAPI
 
     [System.Runtime.InteropServices.GuidAttribute("A35D4915-A636-405E-BEAD-FB0A5954DCCF")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible) 
                 | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable))]
     public interface IEwManufacturerPartManagerX
     {
