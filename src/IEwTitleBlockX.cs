@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 
 
 
-/// <summary>The titleX interface.
+/// <summary>The IEwTitleBlockX interface.
 /// </summary>
 [ComImport]
 [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 
 
-///<summary>The wiretermtypemgrX interface.
+///<summary>The IEwWireTerminationTypeManagerX interface.
 ///</summary>
 [ComImport]
 [Guid("8F531E80-2575-4584-833C-5AE028451D51")]

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 
 
-///<summary>The wiretermtypeX interface.
+///<summary>The IEwWireTerminationTypeX interface.
 ///</summary>
 [ComImport]
 [Guid("B5F0BCC0-02B8-4CF3-9563-B77735573C68")]

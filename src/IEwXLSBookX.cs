@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 
 
-///<summary>The excelbookX interface.
+///<summary>The IEwXLSBookX interface.
 ///</summary>
 [ComImport]
 [Guid("2002AF29-2692-438D-8508-B8731B15F985")]

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 
 
-///<summary>The excelsheetX interface.
+///<summary>The IEwXLSSheetX interface.
 ///</summary>
 [ComImport]
 [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
